@@ -339,7 +339,7 @@ namespace VALSANO.GridMain
             }
 
             // Index 4 is "Other", which needs a typed delimiter.
-            if (cboDelimiter.SelectedIndex == 4 & txtDelimiter.Text == "")
+            if (cboDelimiter.SelectedIndex == 4 & txtDelimiter.Text.Trim() == "")
             {
                 modGlobal.ErrMsgBox(Properties.Resources.CSVS1, DialogTitle);
                 txtDelimiter.Focus();
