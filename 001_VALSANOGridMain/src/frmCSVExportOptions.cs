@@ -339,7 +339,7 @@ namespace VALSANO.GridMain
             }
 
             // Index 4 is "Other", which needs a typed delimiter.
-            if (cboDelimiter.SelectedIndex == 4 & txtDelimiter.Text.Trim() == "")
+            if (cboDelimiter.SelectedIndex == 4 & Delimiter == "")
             {
                 modGlobal.ErrMsgBox(Properties.Resources.CSVS1, DialogTitle);
                 txtDelimiter.Focus();
