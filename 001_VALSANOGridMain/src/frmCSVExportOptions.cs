@@ -298,11 +298,11 @@ namespace VALSANO.GridMain
             txtDelimiter.Enabled = false;
             // The order of these items fixes the indexes that Delimiter, IsValid and
             // cboDelimiter_SelectedIndexChanged use; index 4 must stay "Other".
-            cboDelimiter.Items.Add((object)Properties.Resources.CSVKomma);
-            cboDelimiter.Items.Add((object)Properties.Resources.CSVSemikolon);
-            cboDelimiter.Items.Add((object)Properties.Resources.CSVTabulator);
-            cboDelimiter.Items.Add((object)Properties.Resources.CSVPipe);
-            cboDelimiter.Items.Add((object)Properties.Resources.CSVOther);
+            cboDelimiter.Items.Add(Properties.Resources.CSVKomma);
+            cboDelimiter.Items.Add(Properties.Resources.CSVSemikolon);
+            cboDelimiter.Items.Add(Properties.Resources.CSVTabulator);
+            cboDelimiter.Items.Add(Properties.Resources.CSVPipe);
+            cboDelimiter.Items.Add(Properties.Resources.CSVOther);
             // Index 1 preselects the semicolon. Setting SelectedIndex raises SelectedIndexChanged,
             // which sets txtDelimiter.Enabled again. Load always overwrites any Delimiter or
             // Encoding value assigned before the form loads.
@@ -310,9 +310,9 @@ namespace VALSANO.GridMain
             //
             //cboEncoding
             //
-            cboEncoding.Items.Add((object)"ANSI (Standard)");
-            cboEncoding.Items.Add((object)"ASCII (DOS)");
-            cboEncoding.Items.Add((object)"Unicode");
+            cboEncoding.Items.Add("ANSI (Standard)");
+            cboEncoding.Items.Add("ASCII (DOS)");
+            cboEncoding.Items.Add("Unicode");
             cboEncoding.SelectedIndex = 0;
         }
 
@@ -330,8 +330,8 @@ namespace VALSANO.GridMain
         private bool
         IsValid()
         {
-            //'check selected columns
-            if (optColumnsChecked.Checked == true & LBColumns.CheckedItems.Count == 0)
+            // check selected columns
+            if (optColumnsChecked.Checked && LBColumns.CheckedItems.Count == 0)
             {
                 modGlobal.ErrMsgBox(Properties.Resources.CSVS2, DialogTitle);
                 LBColumns.Focus();
@@ -339,7 +339,7 @@ namespace VALSANO.GridMain
             }
 
             // Index 4 is "Other", which needs a typed delimiter.
-            if (cboDelimiter.SelectedIndex == 4 & Delimiter == "")
+            if (cboDelimiter.SelectedIndex == 4 && Delimiter == "")
             {
                 modGlobal.ErrMsgBox(Properties.Resources.CSVS1, DialogTitle);
                 txtDelimiter.Focus();
@@ -368,8 +368,7 @@ namespace VALSANO.GridMain
         private void
         cmdCheckAll_Click(object sender, System.EventArgs e)
         {
-            int index;
-            for (index = 0; index < LBColumns.Items.Count; index++)
+            for (int index = 0; index < LBColumns.Items.Count; index++)
             {
                 LBColumns.SetItemChecked(index, true);
             }
@@ -378,8 +377,7 @@ namespace VALSANO.GridMain
         private void
         cmdCheckNone_Click(object sender, System.EventArgs e)
         {
-            int index;
-            for (index = 0; index < LBColumns.Items.Count; index++)
+            for (int index = 0; index < LBColumns.Items.Count; index++)
             {
                 LBColumns.SetItemChecked(index, false);
             }
