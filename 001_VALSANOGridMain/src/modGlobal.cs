@@ -14,14 +14,12 @@ namespace VALSANO.GridMain
         /// </summary>
         public static InheritableBoolean JanusBool(bool b)
         {
-            InheritableBoolean tInheritableBoolean;
             if (b)
             {
-                tInheritableBoolean = InheritableBoolean.True;
+                return InheritableBoolean.True;
             }
             else
-                tInheritableBoolean = InheritableBoolean.False;
-            return tInheritableBoolean;
+                return InheritableBoolean.False;
         }
 
         /// <summary>
@@ -57,10 +55,8 @@ namespace VALSANO.GridMain
 
         public static DialogResult QuestionMsgBox(string S, string DialogTitle)
         {
-            DialogResult tDialogResult;
             // Cancel is a third outcome, so callers must not treat anything other than Yes as No.
-            tDialogResult = MessageBox.Show(S, DialogTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            return tDialogResult;
+            return MessageBox.Show(S, DialogTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
         }
     }
 }
