@@ -43,20 +43,20 @@ namespace VALSANO.GridMain
             Cursor.Current = Cursors.Default;
         }
 
-        public static void ErrMsgBox(string S, string DialogTitle)
+        public static void ErrMsgBox(string text, string DialogTitle)
         {
-            MessageBox.Show(S, DialogTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(text, DialogTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
-        public static void InfoMsgBox(string S, string DialogTitle)
+        public static void InfoMsgBox(string text, string DialogTitle)
         {
-            MessageBox.Show(S, DialogTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(text, DialogTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        public static DialogResult QuestionMsgBox(string S, string DialogTitle)
+        public static DialogResult QuestionMsgBox(string text, string DialogTitle)
         {
             // Cancel is a third outcome, so callers must not treat anything other than Yes as No.
-            return MessageBox.Show(S, DialogTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            return MessageBox.Show(text, DialogTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
         }
     }
 }
